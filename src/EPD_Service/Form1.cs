@@ -1111,8 +1111,8 @@ namespace EPD_Service
                 comboBox_Select.Items.Add("1.GDEH042Z21");
                 comboBox_Select.Items.Add("1.GDEH075T90");
                 comboBox_Select.Items.Add("1.GDEH075Z90");
-                comboBox_Select.Items.Add("1.GDEH0116T91");
-                comboBox_Select.Items.Add("1.GDEH0116Z91");
+                comboBox_Select.Items.Add("1.GDEH116T91");
+                comboBox_Select.Items.Add("1.GDEH116Z91");
                 comboBox_Select.Items.Add("1.GDEM0154E97LT");
                 comboBox_Select.Items.Add("1.GDEM0213E28LT");
                 comboBox_Select.Items.Add("1.GDEM029E27LT");
