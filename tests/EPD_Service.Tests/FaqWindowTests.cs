@@ -25,7 +25,8 @@ namespace EPD_Service.Tests
         [Fact]
         public void Main_OpensTheWindowLockedAtItsDesignedSizeWithItsIcon()
         {
-            Type formType = NewForm().GetType();
+            Type formType;
+            using (Form probe = NewForm()) formType = probe.GetType();
             Form opened = null;
             Size size = Size.Empty, min = Size.Empty, max = Size.Empty;
             bool maximizeBox = true;
