@@ -1014,6 +1014,7 @@ namespace WindowsFormsApplication1
                 comboBox_Select.Items.Add("2.FPC插座选择");
                 comboBox_Select.Items.Add("2.FPC长度范围");
                 comboBox_Select.Items.Add("2.Arduino UNO");
+                comboBox_Select.Items.Add("2.转接板移植");
                 comboBox_Select.Items.Add("2.DESTM32");
                 comboBox_Select.Items.Add("2.TCON板");
                 comboBox_Select.Items.Add("2.前置光板");

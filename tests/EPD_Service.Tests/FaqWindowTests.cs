@@ -70,6 +70,7 @@ namespace EPD_Service.Tests
                 Assert.Equal("", f.Text("comboBox_Select") + f.Text("comboBox_Question") + f.Text("textBox_Answer"));
                 f.Click("comboBox_Select");
                 Assert.Equal(FirstTopics[1], f.Items("comboBox_Select")[0]);
+                Assert.Contains("2.转接板移植", f.Items("comboBox_Select"));
 
                 f.Click("radioButton3");
                 f.Click("comboBox_Select");
